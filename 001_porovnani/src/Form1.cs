@@ -464,7 +464,11 @@ namespace porovnani
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing this form ends the whole application, including any open chart window.
-            Application.Exit();
+            // Application.Exit raises FormClosing here again; calling it once more would recurse.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
     }
 }
