@@ -59,12 +59,12 @@ namespace tests
             return Ui.Open<Form2>();
         }
 
-        // U4: Spustit, then every line of the board is logged.
+        // U4: Spustit, then every line of the board is shown and logged. The boxes are watched, not
+        // the file: Mono refuses the program's append while another reader holds the file open.
         private void Measure(Form2 f2, int lines)
         {
-            int before = File.ReadAllLines(database).Length;
             Ui.Click(f2, "btn_spustit");
-            Ui.WaitUntil(() => File.ReadAllLines(database).Length == before + lines);
+            Ui.WaitUntil(() => Ui.Text(f2, "txtBox_dataS3").Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).Length == lines);
         }
 
         private string[] Averages()
@@ -129,9 +129,9 @@ namespace tests
             Measure(f2, 35);
 
             string[] log = File.ReadAllLines(database);
+            Assert.Equal(35, log.Length);
             Assert.Equal("kava;21,0;45,0;500;300;200", log[0]);
             Assert.Equal("kava;24,4;48,4;534;334;234", log[34]);
-            Ui.WaitUntil(() => Ui.Text(f2, "txtBox_dataS3").Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).Length == 35);
             Assert.StartsWith("21,0" + Environment.NewLine + "21,1" + Environment.NewLine, Ui.Text(f2, "txtBox_dataTeplo"));
             Assert.StartsWith("45,0" + Environment.NewLine, Ui.Text(f2, "txtBox_dataVlhko"));
             Assert.StartsWith("500" + Environment.NewLine, Ui.Text(f2, "txtBox_dataS1"));
