@@ -13,16 +13,12 @@ namespace ukladani
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // The port dialog is disposed before Form1 starts: Form3 expects Application.OpenForms
-            // to hold only Form1, Form4, Form2 and itself.
-            using (Form5 f5 = new Form5())
+            // Form3 expects Application.OpenForms to hold only Form1, Form4, Form2 and itself: the
+            // port dialog is closed before Form1 starts.
+            if (new Form5().ShowDialog() == DialogResult.OK)
             {
-                if (f5.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
+                Application.Run(new Form1());
             }
-            Application.Run(new Form1());
         }
     }
 }
