@@ -35,14 +35,20 @@ namespace tests
             Directory.Delete(folder, true);
         }
 
-        // P1 and P2: the port, then the database.
-        private Form1 Start(string port)
+        // P1: the port is chosen before the database chooser opens.
+        private Form3 StartWithPort(string port)
         {
             app = Ui.Start(typeof(Form1));
             Form4 f4 = Ui.Open<Form4>();
             Ui.SetText(f4, "comboBox_port", port);
             Ui.Click(f4, "btn_ok");
-            Form3 f3 = Ui.Open<Form3>();
+            return Ui.Open<Form3>();
+        }
+
+        // P2: then the database.
+        private Form1 Start(string port)
+        {
+            Form3 f3 = StartWithPort(port);
             Ui.ClickLater(f3, "btn_vybrat");
             Ui.ChooseFile(database);
             return Ui.Open<Form1>();
@@ -92,11 +98,7 @@ namespace tests
         [Fact]
         public void DatabaseChooserOpensTheMeasurementOnlyWhenAFileIsChosen()
         {
-            app = Ui.Start(typeof(Form1));
-            Form4 f4 = Ui.Open<Form4>();
-            Ui.SetText(f4, "comboBox_port", "/dev/ttyUSB7");
-            Ui.Click(f4, "btn_ok");
-            Form3 f3 = Ui.Open<Form3>();
+            Form3 f3 = StartWithPort("/dev/ttyUSB7");
             Ui.ClickLater(f3, "btn_vybrat");
             Ui.ChooseFile(null);
             Ui.WaitUntil(() => Ui.FormNames().SequenceEqual(new[] { "Form3" }));
