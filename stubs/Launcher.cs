@@ -62,14 +62,24 @@ namespace stubs
                         SerialPort port = field.GetValue(form) as SerialPort;
                         while (port != null && port.IsOpen && port.BytesToRead > 0)
                         {
-                            onDataReceived.Invoke(port, new object[] { chars });
+                            try
+                            {
+                                onDataReceived.Invoke(port, new object[] { chars });
+                            }
+                            catch (TargetInvocationException) when (!port.IsOpen)
+                            {
+                                // Stop closed the port while the handler read it; on Windows, Close
+                                // waits for the handler instead.
+                            }
                         }
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception e) when (!(e is TargetInvocationException))
             {
-                // A port that Stop closes, or a form that closes, while this thread reads it.
+                // A port that Stop closes, or a form that closes, while this thread reads it. An
+                // exception from the handler itself is not caught: as on the Windows driver's
+                // thread, it ends the program.
                 Console.Error.WriteLine("serial events: " + e.GetBaseException().Message);
             }
         }
