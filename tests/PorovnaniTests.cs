@@ -115,7 +115,8 @@ namespace tests
         [Fact]
         public void MeasurementShowsEachLineAndStopEnablesVyhodnotit()
         {
-            board = new Board(folder, Board.Readings(35));
+            // The first line is the tail of a reading that was under way when the port opened.
+            board = new Board(folder, new[] { "300;210" }.Concat(Board.Readings(35)).ToArray());
             Form1 f1 = Start(board.Link);
             Assert.False(Ui.Enabled(f1, "btn_vyhodnotit"));
             Ui.Click(f1, "btn_spustit");

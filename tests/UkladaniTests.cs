@@ -124,7 +124,8 @@ namespace tests
         [Fact]
         public void MeasurementShowsAndLogsEachLineAndEnablesStopAfterThirtyLines()
         {
-            board = new Board(folder, Board.Readings(35));
+            // The first line is the tail of a reading that was under way when the port opened.
+            board = new Board(folder, new[] { "300;210" }.Concat(Board.Readings(35)).ToArray());
             Form2 f2 = StartSample("kava");
             Measure(f2, 35);
 

@@ -38,7 +38,7 @@ namespace porovnani
         private float prumerTeplo1 = 0, prumerTeplo2 = 0, prumerTeplo3 = 0, prumerVlhko1 = 0, prumerVlhko2 = 0, prumerVlhko3 = 0, prumerS1_1 = 0, prumerS1_2 = 0, prumerS1_3 = 0, prumerS2_1 = 0, prumerS2_2 = 0, prumerS2_3 = 0, prumerS3_1 = 0, prumerS3_2 = 0, prumerS3_3 = 0;
 
         /// <summary>
-        /// This counts the serial lines received since Start.
+        /// This counts the serial lines shown since Start.
         /// </summary>
         private int muzu = 0; // odpoved
 
@@ -86,16 +86,22 @@ namespace porovnani
 
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            // This handler runs on the serial port's thread. Invoke blocks until ShowData has read
-            // dataIN on the UI thread, so muzu goes up only after the line has been queued.
+            // This handler runs on the serial port's thread. BeginInvoke hands the line to ShowData
+            // on the UI thread without waiting for it, so Stop's Close on the UI thread never waits
+            // for this thread while this thread waits for the UI thread.
             dataIN = serialPort1.ReadLine();
-            this.Invoke(new EventHandler(ShowData));
-            muzu += 1;
+            this.BeginInvoke(new EventHandler(ShowData), dataIN, EventArgs.Empty);
 
         }
         private void ShowData(object sender, EventArgs e)
         {
-            string[] list = (dataIN.Split(';')); //pripojen pro mereni teploty a vlkosti
+            string[] list = (((string)sender).Split(';')); //pripojen pro mereni teploty a vlkosti
+            // A short line, such as the partial first one after Open, or a line that arrives after
+            // Stop has closed the port, is left out.
+            if (list.Length < 5 || !serialPort1.IsOpen)
+            {
+                return;
+            }
 
             //data vstupující do queue
             string vstupTeplo = list[0];
@@ -187,6 +193,8 @@ namespace porovnani
             txtBox_S1.Text = txtBox_S1.Text + vstupS1 + Environment.NewLine;
             txtBox_S2.Text = txtBox_S2.Text + vstupS2 + Environment.NewLine;
             txtBox_S3.Text = txtBox_S3.Text + vstupS3 + Environment.NewLine;
+            // Counted last, so the check above sees only the earlier lines.
+            muzu += 1;
         }
 
 

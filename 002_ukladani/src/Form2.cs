@@ -106,19 +106,24 @@ namespace ukladani
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             // Runs on a serial-port worker thread; ReadLine blocks until a whole line arrives, and
-            // Invoke runs ShowData on the UI thread and waits for it.
+            // BeginInvoke hands it to ShowData on the UI thread without waiting, so Stop's Close on
+            // the UI thread never waits for this thread while this thread waits for the UI thread.
             dataIN = serialPort1.ReadLine();
-            this.Invoke(new EventHandler(ShowData));          
-            // Counted only after ShowData returns, so ShowData sees the number of earlier lines.
-            muzu++;
+            this.BeginInvoke(new EventHandler(ShowData), dataIN, EventArgs.Empty);
             }
         
         //metoda pro zpracování přijatých dat a uložení do souboru
         private void ShowData(object sender, EventArgs e)
         {
             // A line must hold at least five ';'-separated fields: temperature, humidity, then
-            // three sensor values; further fields are ignored.
-            string[] myData = dataIN.Split(';');
+            // three sensor values; further fields are ignored. A shorter line, such as the partial
+            // first one after Open, or a line that arrives after Stop has closed the port, is
+            // left out.
+            string[] myData = ((string)sender).Split(';');
+            if (myData.Length < 5 || !serialPort1.IsOpen)
+            {
+                return;
+            }
             string dTeplota = myData[0];
             // The decimal point becomes a comma so a culture with a comma separator parses it
             // later; the sensor fields keep their text as sent.
@@ -206,6 +211,8 @@ namespace ukladani
                     + dT2 + ";" + dT3 + Environment.NewLine);
             }
 
+            // Counted last, so the check above sees only the earlier lines.
+            muzu++;
         }
 
         //uzavře serial port pro zastavení komunikace a uživateli se tak naskytne možnost data exportovat
