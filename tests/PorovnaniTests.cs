@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using porovnani;
 using Xunit;
@@ -127,9 +129,15 @@ namespace tests
             Assert.StartsWith("300" + Environment.NewLine, Ui.Text(f1, "txtBox_S2"));
             Ui.WaitUntil(() => Ui.Enabled(f1, "btn_stop"));
 
-            Ui.Click(f1, "btn_stop");
+            // The readings' decimal commas are read the same on a machine whose culture has a point.
+            f1.Invoke(new Action(() =>
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                ((System.Windows.Forms.Button)f1.Controls["btn_stop"]).PerformClick();
+            }));
             Assert.False(Ui.Enabled(f1, "btn_stop"));
             Assert.True(Ui.Enabled(f1, "btn_vyhodnotit"));
+            Assert.Equal(21.95, Ui.Get(f1, () => (float)typeof(Form1).GetField("prumerTeplo1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f1)), 3);
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 using System.Collections.Generic;
 
 
@@ -105,9 +106,8 @@ namespace porovnani
 
             //data vstupující do queue
             string vstupTeplo = list[0];
-            // Decimal points become commas so float.TryParse in btn_stop_Click, which uses the
-            // current culture, can read these values where comma is the decimal separator; S1–S3
-            // are passed through unchanged.
+            // Decimal points become commas, as the values are shown; S1–S3 are passed through
+            // unchanged.
             vstupTeplo = vstupTeplo.Replace(".", ",");
             string vstupVlhko = list[1];
             vstupVlhko = vstupVlhko.Replace(".", ",");
@@ -210,13 +210,13 @@ namespace porovnani
 
             for (int i = 0; i < arrTeplo.Length; i++)
             {
-                // A value that fails to parse leaves 0 in its slot, and that 0 is included in the
-                // block average.
-                float.TryParse(arrTeplo[i], out darrTeplo[i]);
-                float.TryParse(arrVlhko[i], out darrVlhko[i]);
-                float.TryParse(arrS1[i], out darrS1[i]);
-                float.TryParse(arrS2[i], out darrS2[i]);
-                float.TryParse(arrS3[i], out darrS3[i]);
+                // Read with either decimal separator, whatever the machine's culture. A value that
+                // fails to parse leaves 0 in its slot, and that 0 is included in the block average.
+                float.TryParse(arrTeplo[i].Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out darrTeplo[i]);
+                float.TryParse(arrVlhko[i].Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out darrVlhko[i]);
+                float.TryParse(arrS1[i].Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out darrS1[i]);
+                float.TryParse(arrS2[i].Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out darrS2[i]);
+                float.TryParse(arrS3[i].Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out darrS3[i]);
             }
 
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 using System.IO.Ports;
 
 namespace ukladani
@@ -125,8 +126,8 @@ namespace ukladani
                 return;
             }
             string dTeplota = myData[0];
-            // The decimal point becomes a comma so a culture with a comma separator parses it
-            // later; the sensor fields keep their text as sent.
+            // The decimal point becomes a comma, as the values are shown and logged; the sensor
+            // fields keep their text as sent.
             dTeplota = dTeplota.Replace(".", ",");
             string dVlhkost = myData[1];
             dVlhkost = dVlhkost.Replace(".", ",");
@@ -224,12 +225,13 @@ namespace ukladani
             
             for (int i=0; i < arrTeplo.Length; i++)
             {
-                // A value that does not parse becomes 0 and still counts in its block's average.
-                double.TryParse(arrTeplo[i], out darrTeplo[i]);
-                double.TryParse(arrVlhko[i], out darrVlhko[i]);
-                double.TryParse(arrS1[i], out darrS1[i]);
-                double.TryParse(arrS2[i], out darrS2[i]);
-                double.TryParse(arrS3[i], out darrS3[i]);
+                // Read with either decimal separator, whatever the machine's culture. A value that
+                // does not parse becomes 0 and still counts in its block's average.
+                double.TryParse(arrTeplo[i].Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out darrTeplo[i]);
+                double.TryParse(arrVlhko[i].Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out darrVlhko[i]);
+                double.TryParse(arrS1[i].Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out darrS1[i]);
+                double.TryParse(arrS2[i].Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out darrS2[i]);
+                double.TryParse(arrS3[i].Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out darrS3[i]);
             }
 
             // Three blocks of ten, indices 0-9 oldest and 20-29 newest. Example: ten temperatures
