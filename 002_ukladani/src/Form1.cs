@@ -20,7 +20,11 @@ namespace ukladani
         {
             openFileDialog1.Filter =
                 "txt files (*.txt)|*.txt|All files (*.*)|*.*";
-            openFileDialog1.ShowDialog();
+            // A cancelled dialog keeps the file chosen before and opens nothing.
+            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             filename = openFileDialog1.FileName;
             Console.WriteLine(filename);
             // Empty means no file was chosen.
