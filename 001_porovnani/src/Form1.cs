@@ -451,6 +451,7 @@ namespace porovnani
                 }
 
             }
+            sr.Close();
 
             // The empty text means no reference sample matched.
             if (txtBox_nazev.Text == "")
