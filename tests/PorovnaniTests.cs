@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -130,11 +129,7 @@ namespace tests
             Ui.WaitUntil(() => Ui.Enabled(f1, "btn_stop"));
 
             // The readings' decimal commas are read the same on a machine whose culture has a point.
-            f1.Invoke(new Action(() =>
-            {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-                ((System.Windows.Forms.Button)f1.Controls["btn_stop"]).PerformClick();
-            }));
+            Ui.Click(f1, "btn_stop", "en-US");
             Assert.False(Ui.Enabled(f1, "btn_stop"));
             Assert.True(Ui.Enabled(f1, "btn_vyhodnotit"));
             Assert.Equal(21.95, Ui.Get(f1, () => (float)typeof(Form1).GetField("prumerTeplo1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f1)), 3);

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -109,6 +110,16 @@ namespace tests
         public static void Click(Form form, string button)
         {
             form.Invoke(new Action(() => ((Button)form.Controls[button]).PerformClick()));
+        }
+
+        /// <summary>Clicks with the UI thread in the given culture, as on a machine set to it.</summary>
+        public static void Click(Form form, string button, string culture)
+        {
+            form.Invoke(new Action(() =>
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+                ((Button)form.Controls[button]).PerformClick();
+            }));
         }
 
         /// <summary>Clicks without waiting, for a click that shows a modal dialog.</summary>

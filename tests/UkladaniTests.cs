@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -165,11 +164,7 @@ namespace tests
             Measure(f2, 35);
 
             // The readings' decimal commas are read the same on a machine whose culture has a point.
-            f2.Invoke(new Action(() =>
-            {
-                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-                ((Button)f2.Controls["btn_stop"]).PerformClick();
-            }));
+            Ui.Click(f2, "btn_stop", "en-US");
             Assert.False(Ui.Get(f2, () => ((System.IO.Ports.SerialPort)typeof(Form2).GetField("serialPort1",
                 System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f2)).IsOpen));
             Assert.False(Ui.Enabled(f2, "btn_stop"));
