@@ -96,7 +96,7 @@ namespace porovnani
         }
         private void ShowData(object sender, EventArgs e)
         {
-            string[] list = (((string)sender).Split(';')); //pripojen pro mereni teploty a vlkosti
+            string[] list = ((string)sender).Split(';'); //pripojen pro mereni teploty a vlkosti
             // A short line, such as the partial first one after Open, or a line that arrives after
             // Stop has closed the port, is left out.
             if (list.Length < 5 || !serialPort1.IsOpen)
@@ -334,7 +334,7 @@ namespace porovnani
             // The button is disabled right away, so it runs only once per measurement and the
             // chart file is rewritten only once.
             btn_vyhodnotit.Enabled = false;
-            lbl_nazev.Visible = true; ;
+            lbl_nazev.Visible = true;
             txtBox_nazev.Visible = true;
             btn_graf.Visible = true;
             btn_graf.Enabled = true;
@@ -366,31 +366,26 @@ namespace porovnani
             {
                 // Each line needs at least six ';'-separated fields (a name plus five values). A
                 // shorter line throws IndexOutOfRangeException.
-                string[] list = (line.Split(';')); // u souboru prumery musi byt ODDELOVAC strednik
+                string[] list = line.Split(';'); // u souboru prumery musi byt ODDELOVAC strednik
 
                 string nazev = list[0];
-                string a = list[1];
-                string b = list[2];
-                string c = list[3];
-                string d = list[4];
-                string f = list[5];
 
 
                 // If a reference value fails to parse, it is compared as 0.
                 float intTeplo;
-                bool convertedTeplo = float.TryParse(a, out intTeplo);
+                float.TryParse(list[1], out intTeplo);
 
                 float intVlhko;
-                bool convertedVlhko = float.TryParse(b, out intVlhko);
+                float.TryParse(list[2], out intVlhko);
 
                 float intS1;
-                bool convertedS1 = float.TryParse(c, out intS1);
+                float.TryParse(list[3], out intS1);
 
                 float intS2;
-                bool convertedS2 = float.TryParse(d, out intS2);
+                float.TryParse(list[4], out intS2);
 
                 float intS3;
-                bool convertedS3 = float.TryParse(f, out intS3);
+                float.TryParse(list[5], out intS3);
 
 
                 // The tolerance is exclusive on both sides. With a reference of 20, a block
@@ -429,15 +424,14 @@ namespace porovnani
             }              //když se shodují navzájem se radí sessty do legendy 
 
             // přepsání výsledného souboru 
-            string inputName1 = Form3.filename;
             // In this second pass, every reference row whose name was matched is appended to the
             // chart file below the three tested rows.
-            StreamReader sr = new StreamReader(inputName1.Remove(inputName1.Length - 3) + "Prumery.txt");
+            StreamReader sr = new StreamReader(inputName.Remove(inputName.Length - 3) + "Prumery.txt");
             String line1;
 
             while ((line1 = sr.ReadLine()) != null)
             {
-                string[] list = (line1.Split(';')); // u souboru prumery musi byt ODDELOVAC    !!!!STREDNIK
+                string[] list = line1.Split(';'); // u souboru prumery musi byt ODDELOVAC    !!!!STREDNIK
 
                 // Every row with a matched name is copied, so a name that appears on several lines
                 // writes all of them.
