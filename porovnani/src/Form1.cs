@@ -372,20 +372,20 @@ namespace porovnani
 
 
                 // If a reference value fails to parse, it is compared as 0.
-                float intTeplo;
-                float.TryParse(list[1], out intTeplo);
+                float refTeplo;
+                float.TryParse(list[1], out refTeplo);
 
-                float intVlhko;
-                float.TryParse(list[2], out intVlhko);
+                float refVlhko;
+                float.TryParse(list[2], out refVlhko);
 
-                float intS1;
-                float.TryParse(list[3], out intS1);
+                float refS1;
+                float.TryParse(list[3], out refS1);
 
-                float intS2;
-                float.TryParse(list[4], out intS2);
+                float refS2;
+                float.TryParse(list[4], out refS2);
 
-                float intS3;
-                float.TryParse(list[5], out intS3);
+                float refS3;
+                float.TryParse(list[5], out refS3);
 
 
                 // The tolerance is exclusive on both sides. With a reference of 20, a block
@@ -394,15 +394,15 @@ namespace porovnani
 
                 // A quantity matches when any one of its three block averages is within the
                 // tolerance. A sample is listed only if all five quantities match.
-                if (prumerTeplo1 < intTeplo + odchylka && prumerTeplo1 > intTeplo - odchylka || prumerTeplo2 < intTeplo + odchylka && prumerTeplo2 > intTeplo - odchylka || prumerTeplo3 < intTeplo + odchylka && prumerTeplo3 > intTeplo - odchylka)
+                if (prumerTeplo1 < refTeplo + odchylka && prumerTeplo1 > refTeplo - odchylka || prumerTeplo2 < refTeplo + odchylka && prumerTeplo2 > refTeplo - odchylka || prumerTeplo3 < refTeplo + odchylka && prumerTeplo3 > refTeplo - odchylka)
                 {
-                    if (prumerVlhko1 < intVlhko + odchylka && prumerVlhko1 > intVlhko - odchylka || prumerVlhko2 < intVlhko + odchylka && prumerVlhko2 > intVlhko - odchylka || prumerVlhko3 < intVlhko + odchylka && prumerVlhko3 > intVlhko - odchylka)
+                    if (prumerVlhko1 < refVlhko + odchylka && prumerVlhko1 > refVlhko - odchylka || prumerVlhko2 < refVlhko + odchylka && prumerVlhko2 > refVlhko - odchylka || prumerVlhko3 < refVlhko + odchylka && prumerVlhko3 > refVlhko - odchylka)
                     {
-                        if (prumerS1_1 < intS1 + odchylka && prumerS1_1 > intS1 - odchylka || prumerS1_2 < intS1 + odchylka && prumerS1_2 > intS1 - odchylka || prumerS1_3 < intS1 + odchylka && prumerS1_3 > intS1 - odchylka)
+                        if (prumerS1_1 < refS1 + odchylka && prumerS1_1 > refS1 - odchylka || prumerS1_2 < refS1 + odchylka && prumerS1_2 > refS1 - odchylka || prumerS1_3 < refS1 + odchylka && prumerS1_3 > refS1 - odchylka)
                         {
-                            if (prumerS2_1 < intS2 + odchylka && prumerS2_1 > intS2 - odchylka || prumerS2_2 < intS2 + odchylka && prumerS2_2 > intS2 - odchylka || prumerS2_3 < intS2 + odchylka && prumerS2_3 > intS2 - odchylka)
+                            if (prumerS2_1 < refS2 + odchylka && prumerS2_1 > refS2 - odchylka || prumerS2_2 < refS2 + odchylka && prumerS2_2 > refS2 - odchylka || prumerS2_3 < refS2 + odchylka && prumerS2_3 > refS2 - odchylka)
                             {
-                                if (prumerS3_1 < intS3 + odchylka && prumerS3_1 > intS3 - odchylka || prumerS3_2 < intS3 + odchylka && prumerS3_2 > intS3 - odchylka || prumerS3_3 < intS3 + odchylka && prumerS3_3 > intS3 - odchylka)
+                                if (prumerS3_1 < refS3 + odchylka && prumerS3_1 > refS3 - odchylka || prumerS3_2 < refS3 + odchylka && prumerS3_2 > refS3 - odchylka || prumerS3_3 < refS3 + odchylka && prumerS3_3 > refS3 - odchylka)
                                 {
                                     // vystup holds only the last listed name, so this check skips
                                     // a name that repeats on consecutive matching lines, not one
