@@ -9,7 +9,7 @@ using ZedGraph;
 
 namespace tests
 {
-    /// <summary>Comparing a sample, jobs P1 to P6, from Program.Main on.</summary>
+    /// <summary>Comparing a sample, from Program.Main on.</summary>
     public class PorovnaniTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
@@ -36,7 +36,7 @@ namespace tests
             Directory.Delete(folder, true);
         }
 
-        // P1: the port is chosen before the database chooser opens.
+        // The port is chosen before the database chooser opens.
         private Form3 StartWithPort(string port)
         {
             app = Ui.Start(typeof(Form1));
@@ -46,7 +46,7 @@ namespace tests
             return Ui.Open<Form3>();
         }
 
-        // P2: then the database.
+        // Then the database.
         private Form1 Start(string port)
         {
             Form3 f3 = StartWithPort(port);
@@ -55,7 +55,7 @@ namespace tests
             return Ui.Open<Form1>();
         }
 
-        // P3: 35 readings whose last 30 average 21.95;45.95;509.5;309.5;209.5, then 22.95;...
+        // 35 readings whose last 30 average 21.95;45.95;509.5;309.5;209.5, then 22.95;...
         // and 23.95;..., block by block.
         private Form1 MeasureAndStop(params string[] prumery)
         {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace tests
 {
-    /// <summary>Saving samples, jobs U1 to U7, from Program.Main on.</summary>
+    /// <summary>Saving samples, from Program.Main on.</summary>
     public class UkladaniTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
@@ -33,7 +33,7 @@ namespace tests
             Directory.Delete(folder, true);
         }
 
-        // U1: the port is chosen before the database chooser opens.
+        // The port is chosen before the database chooser opens.
         private Form1 StartWithPort(string port)
         {
             app = Ui.Start(typeof(Form1));
@@ -43,7 +43,7 @@ namespace tests
             return Ui.Open<Form1>();
         }
 
-        // U2 and U3: the database, then the sample's name.
+        // The database, then the sample's name.
         private Form2 StartSample(string name)
         {
             Form1 f1 = StartWithPort(board.Link);
@@ -59,7 +59,7 @@ namespace tests
             return Ui.Open<Form2>();
         }
 
-        // U4: Spustit, then every line of the board is shown and logged. The boxes are watched, not
+        // Spustit, then every line of the board is shown and logged. The boxes are watched, not
         // the file: Mono refuses the program's append while another reader holds the file open.
         private void Measure(Form2 f2, int lines)
         {
