@@ -34,7 +34,6 @@ namespace porovnani
         }
 
         //proměnné
-        private string dataIN;
         private float xTeplo1 = 0, xTeplo2 = 0, xTeplo3 = 0, xVlhko1 = 0, xVlhko2 = 0, xVlhko3 = 0, xS1_1 = 0, xS1_2 = 0, xS1_3 = 0, xS2_1 = 0, xS2_2 = 0, xS2_3 = 0, xS3_1 = 0, xS3_2 = 0, xS3_3 = 0;
         private float prumerTeplo1 = 0, prumerTeplo2 = 0, prumerTeplo3 = 0, prumerVlhko1 = 0, prumerVlhko2 = 0, prumerVlhko3 = 0, prumerS1_1 = 0, prumerS1_2 = 0, prumerS1_3 = 0, prumerS2_1 = 0, prumerS2_2 = 0, prumerS2_3 = 0, prumerS3_1 = 0, prumerS3_2 = 0, prumerS3_3 = 0;
 
@@ -90,7 +89,7 @@ namespace porovnani
             // This handler runs on the serial port's thread. BeginInvoke hands the line to ShowData
             // on the UI thread without waiting for it, so Stop's Close on the UI thread never waits
             // for this thread while this thread waits for the UI thread.
-            dataIN = serialPort1.ReadLine();
+            string dataIN = serialPort1.ReadLine();
             this.BeginInvoke(new EventHandler(ShowData), dataIN, EventArgs.Empty);
 
         }

@@ -10,7 +10,6 @@ namespace ukladani
     public partial class Form2 : Form
     {
         private string nazev;
-        private string dataIN;
         private int muzu;
         
         /// <summary>
@@ -109,7 +108,7 @@ namespace ukladani
             // Runs on a serial-port worker thread; ReadLine blocks until a whole line arrives, and
             // BeginInvoke hands it to ShowData on the UI thread without waiting, so Stop's Close on
             // the UI thread never waits for this thread while this thread waits for the UI thread.
-            dataIN = serialPort1.ReadLine();
+            string dataIN = serialPort1.ReadLine();
             this.BeginInvoke(new EventHandler(ShowData), dataIN, EventArgs.Empty);
             }
         
